@@ -10,6 +10,12 @@ namespace TellaVel
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                if (ZalsatecArmPB.BackgroundImage != null)
+                    ZalsatecArmPB.BackgroundImage.Dispose();
+                OpenSiteAbout.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -7,11 +7,11 @@ namespace TellaVel
     public partial class About : Form
     {
         /// <summary>
-        /// The Form1 is created here only to hold BrowserOpen; the browser form keeps a separate
-        /// Form1 of its own.
+        /// The Form1 is created here only to hold BrowserOpen; each browser form shown from here
+        /// is handed it and clears the flag when it closes.
         /// </summary>
         Form1 OpenSiteAbout = new Form1();
-        Browser__Go_to_ZalsatecCity_ BrowserAbout = new Browser__Go_to_ZalsatecCity_();
+        Browser__Go_to_ZalsatecCity_ BrowserAbout;
 
         string AdressZalsatecArm = "";
         
@@ -31,6 +31,7 @@ namespace TellaVel
                 BrowserAbout.Focus();
             else
             {
+                BrowserAbout = new Browser__Go_to_ZalsatecCity_(OpenSiteAbout);
                 BrowserAbout.Show(); OpenSiteAbout.BrowserOpen = true;
 
             }
@@ -40,7 +41,8 @@ namespace TellaVel
         private void About_Load(object sender, EventArgs e)
         {
             // The path is relative to the current working directory, so it depends on where the
-            // program is started. Image.FromFile throws if the file is missing and keeps it open.
+            // program is started. Image.FromFile throws if the file is missing and keeps it open
+            // until Dispose frees the image.
             AdressZalsatecArm = System.IO.Path.GetFullPath(".//Data//Zalsatec.png");
             ZalsatecArmPB.BackgroundImage = Image.FromFile(AdressZalsatecArm);
         }
@@ -51,6 +53,7 @@ namespace TellaVel
                 BrowserAbout.Focus();
             else
             {
+                BrowserAbout = new Browser__Go_to_ZalsatecCity_(OpenSiteAbout);
                 BrowserAbout.Show(); OpenSiteAbout.BrowserOpen = true;
 
             }
@@ -62,6 +65,7 @@ namespace TellaVel
                 BrowserAbout.Focus();
             else
             {
+                BrowserAbout = new Browser__Go_to_ZalsatecCity_(OpenSiteAbout);
                 BrowserAbout.Show(); OpenSiteAbout.BrowserOpen = true;
 
             }

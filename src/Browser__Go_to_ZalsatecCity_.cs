@@ -6,13 +6,14 @@ namespace TellaVel
     public partial class Browser__Go_to_ZalsatecCity_ : Form
     {
         /// <summary>
-        /// Each instance of this form creates its own Form1, so the BrowserOpen flag set below is
-        /// visible only through this instance.
+        /// The Form1 is handed in by the form that shows this browser, so the BrowserOpen flag set
+        /// below is the one that form reads.
         /// </summary>
-        Form1 BrowserSite = new Form1();
-        public Browser__Go_to_ZalsatecCity_()
+        Form1 BrowserSite;
+        public Browser__Go_to_ZalsatecCity_(Form1 OpenSite)
         {
             InitializeComponent();
+            BrowserSite = OpenSite;
         }
 
         private void Browser__Go_to_ZalsatecCity__Load(object sender, EventArgs e)

@@ -6,7 +6,8 @@ namespace TellaVel
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Read and set by About, HelpBook and the browser form, each through a Form1 of its own.
+        /// Read and set by About and HelpBook, each through a Form1 of its own, and by the browser
+        /// forms they show, which are handed that Form1.
         /// </summary>
         public bool BrowserOpen = false;
 

@@ -24,11 +24,11 @@ namespace TellaVel
 
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
-		/// Both objects are created together with this form, so each help window holds one browser
-		/// window and one OpenSite whose BrowserOpen flag guards it.
+		/// OpenSite is created together with this form and its BrowserOpen flag guards the browser
+		/// window, which is created each time it is shown and clears the flag when it closes.
 		/// </summary>
 		private Form1 OpenSite = new Form1();
-		private Browser__Go_to_ZalsatecCity_ BrowserInHelp = new Browser__Go_to_ZalsatecCity_();
+		private Browser__Go_to_ZalsatecCity_ BrowserInHelp;
 		
 
 
@@ -42,14 +42,15 @@ namespace TellaVel
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// Only the designer container is disposed here, and only on an explicit Dispose, not
-			// from the finalizer.
+			// The designer container and OpenSite are disposed here, and only on an explicit
+			// Dispose, not from the finalizer.
 			if( disposing )
 			{
 				if(components != null)
 				{
 					components.Dispose();
 				}
+				OpenSite.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -337,14 +338,15 @@ namespace TellaVel
 			TitleLBL.Text = "شهر شاموت شهر آرزو ها!";
 			TextLBL.Text = "سایت ما علاوه بر نرم افزار های پارسی از خدمات وبلاگنویسی، معرفی نرم افزار، قالب وبلاگ، کودک و نوجوان، آموزش های برنامه نویسی به زبان ساده و... پشتیبانی می کند.\nلطفا اگر از این نرم افزار استفاده می کنید خواهشا یکبار حرف دل مارا بخوانید!";
             // The flag on OpenSite decides between focusing the browser window already shown and
-            // showing it for the first time. It is set only after Show, so a second click focuses
-            // the same window instead of showing it again.
+            // showing a new one. It is set after Show and cleared when the window closes, so a
+            // second click focuses the same window instead of showing another.
             if (OpenSite.BrowserOpen == true)
             {
                 BrowserInHelp.Focus();
             }
             else
             {
+                BrowserInHelp = new Browser__Go_to_ZalsatecCity_(OpenSite);
                 BrowserInHelp.Show();
                 OpenSite.BrowserOpen = true;
             }
@@ -360,6 +362,7 @@ namespace TellaVel
             }
             else
             {
+                BrowserInHelp = new Browser__Go_to_ZalsatecCity_(OpenSite);
                 BrowserInHelp.Show();
                 OpenSite.BrowserOpen = true;
             }

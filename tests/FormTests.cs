@@ -32,6 +32,12 @@ namespace TellaVel.Tests
         {
             return Application.OpenForms.OfType<Browser__Go_to_ZalsatecCity_>().Count(b => b.Visible);
         }
+
+        protected static void CloseBrowsers()
+        {
+            foreach (Form browser in Application.OpenForms.OfType<Browser__Go_to_ZalsatecCity_>().ToList())
+                browser.Close();
+        }
     }
 
     [TestFixture]
@@ -63,6 +69,9 @@ namespace TellaVel.Tests
                 Raise(Get<Control>(about, link), "OnClick");
                 Raise(Get<Control>(about, link), "OnClick");
                 Assert.AreEqual(1, OpenBrowsers(), link);
+                CloseBrowsers();
+                Raise(Get<Control>(about, link), "OnClick");
+                Assert.AreEqual(1, OpenBrowsers(), link + " after the browser was closed");
                 CloseAll();
             }
         }
@@ -137,6 +146,9 @@ namespace TellaVel.Tests
             AssertMarked("SiteBTN", Color.Green, 180);
             Assert.AreEqual("شهر شاموت شهر آرزو ها!", Title);
             Assert.AreEqual(1, OpenBrowsers());
+            CloseBrowsers();
+            Raise(Get<Button>(help, "SiteBTN"), "OnClick");
+            Assert.AreEqual(1, OpenBrowsers(), "after the browser was closed");
 
             CloseAll();
             Open();
@@ -144,6 +156,9 @@ namespace TellaVel.Tests
             string topic = Text;
             Raise(Get<Label>(help, "CopyRight4"), "OnClick");
             Assert.AreEqual(1, OpenBrowsers());
+            CloseBrowsers();
+            Raise(Get<Label>(help, "CopyRight4"), "OnClick");
+            Assert.AreEqual(1, OpenBrowsers(), "footer, after the browser was closed");
             Assert.AreEqual(topic, Text);
             AssertMarked("Sign3BTN", Color.DarkSeaGreen, 180);
         }
