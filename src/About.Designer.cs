@@ -23,7 +23,7 @@ namespace TellaVel
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(About));
             this.PoweredByZalsatecGroupLBL = new System.Windows.Forms.Label();
-            this.ILBL = new System.Windows.Forms.Label();
+            this.ProgrammerLBL = new System.Windows.Forms.Label();
             this.DateLBL = new System.Windows.Forms.Label();
             this.VersionLBL = new System.Windows.Forms.Label();
             this.SiteLBL = new System.Windows.Forms.Label();
@@ -45,17 +45,17 @@ namespace TellaVel
             this.PoweredByZalsatecGroupLBL.Text = "حامی: گروه شاموت";
             this.PoweredByZalsatecGroupLBL.Click += new System.EventHandler(this.label1_Click);
             // 
-            // ILBL
+            // ProgrammerLBL
             // 
-            this.ILBL.AutoSize = true;
-            this.ILBL.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
-            this.ILBL.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.ILBL.Location = new System.Drawing.Point(41, 124);
-            this.ILBL.Name = "ILBL";
-            this.ILBL.Size = new System.Drawing.Size(188, 20);
-            this.ILBL.TabIndex = 0;
-            this.ILBL.Text = "برنامه نویس: علی احمدی";
-            this.ILBL.Click += new System.EventHandler(this.label1_Click);
+            this.ProgrammerLBL.AutoSize = true;
+            this.ProgrammerLBL.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.ProgrammerLBL.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.ProgrammerLBL.Location = new System.Drawing.Point(41, 124);
+            this.ProgrammerLBL.Name = "ProgrammerLBL";
+            this.ProgrammerLBL.Size = new System.Drawing.Size(188, 20);
+            this.ProgrammerLBL.TabIndex = 0;
+            this.ProgrammerLBL.Text = "برنامه نویس: علی احمدی";
+            this.ProgrammerLBL.Click += new System.EventHandler(this.label1_Click);
             // 
             // DateLBL
             // 
@@ -139,7 +139,7 @@ namespace TellaVel
             this.Controls.Add(this.SiteLBL);
             this.Controls.Add(this.VersionLBL);
             this.Controls.Add(this.DateLBL);
-            this.Controls.Add(this.ILBL);
+            this.Controls.Add(this.ProgrammerLBL);
             this.Controls.Add(this.PoweredByZalsatecGroupLBL);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -156,7 +156,7 @@ namespace TellaVel
         }
 
         private System.Windows.Forms.Label PoweredByZalsatecGroupLBL;
-        private System.Windows.Forms.Label ILBL;
+        private System.Windows.Forms.Label ProgrammerLBL;
         private System.Windows.Forms.Label DateLBL;
         private System.Windows.Forms.Label VersionLBL;
         private System.Windows.Forms.Label SiteLBL;
