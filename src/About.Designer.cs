@@ -43,7 +43,7 @@ namespace TellaVel
             this.PoweredByZalsatecGroupLBL.Size = new System.Drawing.Size(125, 20);
             this.PoweredByZalsatecGroupLBL.TabIndex = 0;
             this.PoweredByZalsatecGroupLBL.Text = "حامی: گروه شاموت";
-            this.PoweredByZalsatecGroupLBL.Click += new System.EventHandler(this.label1_Click);
+            this.PoweredByZalsatecGroupLBL.Click += new System.EventHandler(this.InfoLabels_Click);
             // 
             // ProgrammerLBL
             // 
@@ -55,7 +55,7 @@ namespace TellaVel
             this.ProgrammerLBL.Size = new System.Drawing.Size(188, 20);
             this.ProgrammerLBL.TabIndex = 0;
             this.ProgrammerLBL.Text = "برنامه نویس: علی احمدی";
-            this.ProgrammerLBL.Click += new System.EventHandler(this.label1_Click);
+            this.ProgrammerLBL.Click += new System.EventHandler(this.InfoLabels_Click);
             // 
             // DateLBL
             // 
@@ -67,7 +67,7 @@ namespace TellaVel
             this.DateLBL.Size = new System.Drawing.Size(133, 20);
             this.DateLBL.TabIndex = 0;
             this.DateLBL.Text = "تاریخ: 24/7/1389";
-            this.DateLBL.Click += new System.EventHandler(this.label1_Click);
+            this.DateLBL.Click += new System.EventHandler(this.InfoLabels_Click);
             // 
             // VersionLBL
             // 
@@ -79,7 +79,7 @@ namespace TellaVel
             this.VersionLBL.Size = new System.Drawing.Size(76, 20);
             this.VersionLBL.TabIndex = 0;
             this.VersionLBL.Text = "نسخه: 1.0";
-            this.VersionLBL.Click += new System.EventHandler(this.label1_Click);
+            this.VersionLBL.Click += new System.EventHandler(this.InfoLabels_Click);
             // 
             // SiteLBL
             // 
@@ -91,7 +91,7 @@ namespace TellaVel
             this.SiteLBL.Size = new System.Drawing.Size(232, 20);
             this.SiteLBL.TabIndex = 0;
             this.SiteLBL.Text = "سایت:http://groupsite.example";
-            this.SiteLBL.Click += new System.EventHandler(this.label1_Click);
+            this.SiteLBL.Click += new System.EventHandler(this.InfoLabels_Click);
             // 
             // EMailLBL
             // 
@@ -103,7 +103,7 @@ namespace TellaVel
             this.EMailLBL.Size = new System.Drawing.Size(237, 13);
             this.EMailLBL.TabIndex = 0;
             this.EMailLBL.Text = "ایمیل: developer@mail.example";
-            this.EMailLBL.Click += new System.EventHandler(this.label1_Click);
+            this.EMailLBL.Click += new System.EventHandler(this.InfoLabels_Click);
             // 
             // CopyRight2
             // 

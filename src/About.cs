@@ -25,7 +25,7 @@ namespace TellaVel
         /// Shared Click handler for all six info labels: focus the browser if the flag says it is
         /// open, otherwise show it.
         /// </summary>
-        private void label1_Click(object sender, EventArgs e)
+        private void InfoLabels_Click(object sender, EventArgs e)
         {
             if (OpenSiteAbout.BrowserOpen)
                 BrowserAbout.Focus();
