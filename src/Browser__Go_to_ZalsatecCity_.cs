@@ -37,8 +37,7 @@ namespace TellaVel
         /// </summary>
         private void CopyRight3_Click(object sender, EventArgs e)
         {
-            Uri link = new Uri("http://groupsite.example");
-            BrowserWB.Url = link;
+            BrowserWB.Url = new Uri("http://groupsite.example");
         }
     }
 }
